@@ -258,43 +258,43 @@ namespace UserGetDetails {
         }
         
         public override System.Type GetElementType() {
-            return typeof(UserGetDetails.BAPIADTEL);
+            return typeof(BAPIADTEL);
         }
         
         public override object CreateNewRow() {
-            return new UserGetDetails.BAPIADTEL();
+            return new BAPIADTEL();
         }
         
-        public new UserGetDetails.BAPIADTEL this[int index] {
+        public new BAPIADTEL this[int index] {
             get {
-                return ((UserGetDetails.BAPIADTEL)(base.List[index]));
+                return ((BAPIADTEL)(base.List[index]));
             }
             set {
                 base.List[index] = value;
             }
         }
         
-        public int Add(UserGetDetails.BAPIADTEL value) {
+        public int Add(BAPIADTEL value) {
             return base.List.Add(value);
         }
         
-        public void Insert(int index, UserGetDetails.BAPIADTEL value) {
+        public void Insert(int index, BAPIADTEL value) {
             base.List.Insert(index, value);
         }
         
-        public int IndexOf(UserGetDetails.BAPIADTEL value) {
+        public int IndexOf(BAPIADTEL value) {
             return base.List.IndexOf(value);
         }
         
-        public bool Contains(UserGetDetails.BAPIADTEL value) {
+        public bool Contains(BAPIADTEL value) {
             return base.List.Contains(value);
         }
         
-        public void Remove(UserGetDetails.BAPIADTEL value) {
+        public void Remove(BAPIADTEL value) {
             base.List.Remove(value);
         }
         
-        public void CopyTo(UserGetDetails.BAPIADTEL[] array, int index) {
+        public void CopyTo(BAPIADTEL[] array, int index) {
             base.List.CopyTo(array, index);
         }
     }
@@ -506,43 +506,43 @@ namespace UserGetDetails {
         }
         
         public override System.Type GetElementType() {
-            return typeof(UserGetDetails.BAPIADTLX);
+            return typeof(BAPIADTLX);
         }
         
         public override object CreateNewRow() {
-            return new UserGetDetails.BAPIADTLX();
+            return new BAPIADTLX();
         }
         
-        public new UserGetDetails.BAPIADTLX this[int index] {
+        public new BAPIADTLX this[int index] {
             get {
-                return ((UserGetDetails.BAPIADTLX)(base.List[index]));
+                return ((BAPIADTLX)(base.List[index]));
             }
             set {
                 base.List[index] = value;
             }
         }
         
-        public int Add(UserGetDetails.BAPIADTLX value) {
+        public int Add(BAPIADTLX value) {
             return base.List.Add(value);
         }
         
-        public void Insert(int index, UserGetDetails.BAPIADTLX value) {
+        public void Insert(int index, BAPIADTLX value) {
             base.List.Insert(index, value);
         }
         
-        public int IndexOf(UserGetDetails.BAPIADTLX value) {
+        public int IndexOf(BAPIADTLX value) {
             return base.List.IndexOf(value);
         }
         
-        public bool Contains(UserGetDetails.BAPIADTLX value) {
+        public bool Contains(BAPIADTLX value) {
             return base.List.Contains(value);
         }
         
-        public void Remove(UserGetDetails.BAPIADTLX value) {
+        public void Remove(BAPIADTLX value) {
             base.List.Remove(value);
         }
         
-        public void CopyTo(UserGetDetails.BAPIADTLX[] array, int index) {
+        public void CopyTo(BAPIADTLX[] array, int index) {
             base.List.CopyTo(array, index);
         }
     }
@@ -754,43 +754,43 @@ namespace UserGetDetails {
         }
         
         public override System.Type GetElementType() {
-            return typeof(UserGetDetails.BAPIADTTX);
+            return typeof(BAPIADTTX);
         }
         
         public override object CreateNewRow() {
-            return new UserGetDetails.BAPIADTTX();
+            return new BAPIADTTX();
         }
         
-        public new UserGetDetails.BAPIADTTX this[int index] {
+        public new BAPIADTTX this[int index] {
             get {
-                return ((UserGetDetails.BAPIADTTX)(base.List[index]));
+                return ((BAPIADTTX)(base.List[index]));
             }
             set {
                 base.List[index] = value;
             }
         }
         
-        public int Add(UserGetDetails.BAPIADTTX value) {
+        public int Add(BAPIADTTX value) {
             return base.List.Add(value);
         }
         
-        public void Insert(int index, UserGetDetails.BAPIADTTX value) {
+        public void Insert(int index, BAPIADTTX value) {
             base.List.Insert(index, value);
         }
         
-        public int IndexOf(UserGetDetails.BAPIADTTX value) {
+        public int IndexOf(BAPIADTTX value) {
             return base.List.IndexOf(value);
         }
         
-        public bool Contains(UserGetDetails.BAPIADTTX value) {
+        public bool Contains(BAPIADTTX value) {
             return base.List.Contains(value);
         }
         
-        public void Remove(UserGetDetails.BAPIADTTX value) {
+        public void Remove(BAPIADTTX value) {
             base.List.Remove(value);
         }
         
-        public void CopyTo(UserGetDetails.BAPIADTTX[] array, int index) {
+        public void CopyTo(BAPIADTTX[] array, int index) {
             base.List.CopyTo(array, index);
         }
     }

@@ -2,6 +2,7 @@ namespace bapi_user_getlist {
     using System.Xml.Serialization;
     using SAP.Connector;
     using System.ComponentModel;
+    using ReadText;
     
     
     #pragma warning disable 1591

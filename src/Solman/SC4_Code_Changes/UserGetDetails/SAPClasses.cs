@@ -1042,4 +1042,571 @@ namespace UserGetDetails
             }
         }
     }
+
+    [Serializable()]
+    public class BAPIPROFTable : SAP.Connector.SAPTable
+    {
+        public override System.Type GetElementType()
+        {
+            return typeof(BAPIPROF);
+        }
+
+        public override object CreateNewRow()
+        {
+            return new BAPIPROF();
+        }
+        public BAPIPROF this[int index]
+        {
+            get
+            {
+                return ((BAPIPROF)(List[index]));
+            }
+            set
+            {
+                List[index] = value;
+            }
+        }
+        public int Add(BAPIPROF value)
+        {
+            return List.Add(value);
+        }
+        public void Insert(int index, BAPIPROF value)
+        {
+            List.Insert(index, value);
+        }
+        public int IndexOf(BAPIPROF value) 
+        {
+            return List.IndexOf(value);
+        }
+        public bool Contains(BAPIPROF value) 
+        {
+            return List.Contains(value);
+        }
+        public void Remove(BAPIPROF value) 
+        {
+            List.Remove(value);
+        }
+        public void CopyTo(BAPIPROF[] array, int index)
+        {
+            List.CopyTo(array, index);
+        }
+    }
+
+    [Serializable()]
+    [SAP.Connector.RfcStructureAttribute(AbapName="BAPIRCVSYS", Length=10, Length2=20)]
+    public class BAPIRCVSYS : SAP.Connector.SAPStructure
+    {
+        private string _Subsystem;
+        public BAPIRCVSYS()
+        {
+        }
+        [SAP.Connector.RfcFieldAttribute(AbapName="SUBSYSTEM", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=10, Length2=20, Offset=0, Offset2=0)]
+        [System.Xml.Serialization.XmlElementAttribute("SUBSYSTEM", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Subsystem
+        {
+            get
+            {
+                return this._Subsystem;
+            }
+            set
+            {
+                this._Subsystem = value;
+            }
+        }
+    }
+
+    [Serializable()]
+    public class BAPIRCVSYSTable : SAP.Connector.SAPTable
+    {
+        public override System.Type GetElementType()
+        {
+            return typeof(BAPIRCVSYS);
+        }
+
+        public override object CreateNewRow()
+        {
+            return new BAPIRCVSYS();
+        }
+        public BAPIRCVSYS this[int index]
+        {
+            get
+            {
+                return ((BAPIRCVSYS)(List[index]));
+            }
+            set
+            {
+                List[index] = value;
+            }
+        }
+        public int Add(BAPIRCVSYS value)
+        {
+            return List.Add(value);
+        }
+        public void Insert(int index, BAPIRCVSYS value)
+        {
+            List.Insert(index, value);
+        }
+        public int IndexOf(BAPIRCVSYS value) 
+        {
+            return List.IndexOf(value);
+        }
+        public bool Contains(BAPIRCVSYS value) 
+        {
+            return List.Contains(value);
+        }
+        public void Remove(BAPIRCVSYS value) 
+        {
+            List.Remove(value);
+        }
+        public void CopyTo(BAPIRCVSYS[] array, int index)
+        {
+            List.CopyTo(array, index);
+        }
+    }
+
+    [Serializable()]
+    [SAP.Connector.RfcStructureAttribute(AbapName="BAPIREFUS", Length=12, Length2=24)]
+    public class BAPIREFUS : SAP.Connector.SAPStructure
+    {
+        private string _Ref_User;
+        public BAPIREFUS()
+        {
+        }
+        [SAP.Connector.RfcFieldAttribute(AbapName="REF_USER", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=12, Length2=24, Offset=0, Offset2=0)]
+        [System.Xml.Serialization.XmlElementAttribute("REF_USER", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Ref_User
+        {
+            get
+            {
+                return this._Ref_User;
+            }
+            set
+            {
+                this._Ref_User = value;
+            }
+        }
+    }
+
+    [Serializable()]
+    [SAP.Connector.RfcStructureAttribute(AbapName="BAPISLOCKD", Length=4, Length2=8)]
+    public class BAPISLOCKD : SAP.Connector.SAPStructure
+    {
+        private string _Wrng_Logon;
+        public BAPISLOCKD()
+        {
+        }
+        [SAP.Connector.RfcFieldAttribute(AbapName="WRNG_LOGON", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=0, Offset2=0)]
+        [System.Xml.Serialization.XmlElementAttribute("WRNG_LOGON", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Wrng_Logon
+        {
+            get
+            {
+                return this._Wrng_Logon;
+            }
+            set
+            {
+                this._Wrng_Logon = value;
+            }
+        }
+
+        private string _Local_Lock;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="LOCAL_LOCK", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=1, Offset2=2)]
+        [System.Xml.Serialization.XmlElementAttribute("LOCAL_LOCK", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Local_Lock
+        {
+            get
+            {
+                return this._Local_Lock;
+            }
+            set
+            {
+                this._Local_Lock = value;
+            }
+        }
+        private string _Glob_Lock;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="GLOB_LOCK", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=2, Offset2=4)]
+        [System.Xml.Serialization.XmlElementAttribute("GLOB_LOCK", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Glob_Lock
+        {
+            get
+            {
+                return this._Glob_Lock;
+            }
+            set
+            {
+                this._Glob_Lock = value;
+            }
+        }
+        private string _No_User_Pw;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="NO_USER_PW", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=3, Offset2=6)]
+        [System.Xml.Serialization.XmlElementAttribute("NO_USER_PW", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string No_User_Pw
+        {
+            get
+            {
+                return this._No_User_Pw;
+            }
+            set
+            {
+                this._No_User_Pw = value;
+            }
+        }
+    }
+
+    [Serializable()]
+    [SAP.Connector.RfcStructureAttribute(AbapName="BAPISNCU", Length=256, Length2=512)]
+    public class BAPISNCU : SAP.Connector.SAPStructure
+    {
+        private string _Guiflag;
+        public BAPISNCU()
+        {
+        }
+        [SAP.Connector.RfcFieldAttribute(AbapName="GUIFLAG", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=0, Offset2=0)]
+        [System.Xml.Serialization.XmlElementAttribute("GUIFLAG", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Guiflag
+        {
+            get
+            {
+                return this._Guiflag;
+            }
+            set
+            {
+                this._Guiflag = value;
+            }
+        }
+
+        private string _Pname;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="PNAME", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=255, Length2=510, Offset=1, Offset2=2)]
+        [System.Xml.Serialization.XmlElementAttribute("PNAME", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Pname
+        {
+            get
+            {
+                return this._Pname;
+            }
+            set
+            {
+                this._Pname = value;
+            }
+        }
+    }
+
+    [Serializable()]
+    [SAP.Connector.RfcStructureAttribute(AbapName="BAPIUCLASS", Length=33, Length2=64)]
+    public class BAPIUCLASS : SAP.Connector.SAPStructure
+    {
+        private string _Lic_Type;
+        public BAPIUCLASS()
+        {
+        }
+        [SAP.Connector.RfcFieldAttribute(AbapName="LIC_TYPE", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=0, Offset2=0)]
+        [System.Xml.Serialization.XmlElementAttribute("LIC_TYPE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Lic_Type
+        {
+            get
+            {
+                return this._Lic_Type;
+            }
+            set
+            {
+                this._Lic_Type = value;
+            }
+        }
+
+        private string _Spec_Vers;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="SPEC_VERS", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=2, Offset2=4)]
+        [System.Xml.Serialization.XmlElementAttribute("SPEC_VERS", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Spec_Vers
+        {
+            get
+            {
+                return this._Spec_Vers;
+            }
+            set
+            {
+                this._Spec_Vers = value;
+            }
+        }
+        private decimal _Country_Surcharge;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="COUNTRY_SURCHARGE", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_BCD, Length=2, Length2=2, Decimals=0, Offset=4, Offset2=8)]
+        [System.Xml.Serialization.XmlElementAttribute("COUNTRY_SURCHARGE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal Country_Surcharge
+        {
+            get
+            {
+                return this._Country_Surcharge;
+            }
+            set
+            {
+                this._Country_Surcharge = value;
+            }
+        }
+        private string _Substitute_From;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="SUBSTITUTE_FROM", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_DATE, Length=8, Length2=16, Offset=6, Offset2=10)]
+        [System.Xml.Serialization.XmlElementAttribute("SUBSTITUTE_FROM", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Substitute_From
+        {
+            get
+            {
+                return this._Substitute_From;
+            }
+            set
+            {
+                this._Substitute_From = value;
+            }
+        }
+        private string _Substitute_Until;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="SUBSTITUTE_UNTIL", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_DATE, Length=8, Length2=16, Offset=14, Offset2=26)]
+        [System.Xml.Serialization.XmlElementAttribute("SUBSTITUTE_UNTIL", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Substitute_Until
+        {
+            get
+            {
+                return this._Substitute_Until;
+            }
+            set
+            {
+                this._Substitute_Until = value;
+            }
+        }
+        private string _Sysid;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="SYSID", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=8, Length2=16, Offset=22, Offset2=42)]
+        [System.Xml.Serialization.XmlElementAttribute("SYSID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Sysid
+        {
+            get
+            {
+                return this._Sysid;
+            }
+            set
+            {
+                this._Sysid = value;
+            }
+        }
+        private string _Client;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="CLIENT", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=3, Length2=6, Offset=30, Offset2=58)]
+        [System.Xml.Serialization.XmlElementAttribute("CLIENT", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Client
+        {
+            get
+            {
+                return this._Client;
+            }
+            set
+            {
+                this._Client = value;
+            }
+        }
+    }
+
+    [Serializable()]
+    [SAP.Connector.RfcStructureAttribute(AbapName="BAPIUCLASSSYS", Length=43, Length2=84)]
+    public class BAPIUCLASSSYS : SAP.Connector.SAPStructure
+    {
+        private string _Rcvsystem;
+        public BAPIUCLASSSYS()
+        {
+        }
+        [SAP.Connector.RfcFieldAttribute(AbapName="RCVSYSTEM", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=10, Length2=20, Offset=0, Offset2=0)]
+        [System.Xml.Serialization.XmlElementAttribute("RCVSYSTEM", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Rcvsystem
+        {
+            get
+            {
+                return this._Rcvsystem;
+            }
+            set
+            {
+                this._Rcvsystem = value;
+            }
+        }
+
+        private string _Lic_Type;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="LIC_TYPE", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=10, Offset2=20)]
+        [System.Xml.Serialization.XmlElementAttribute("LIC_TYPE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Lic_Type
+        {
+            get
+            {
+                return this._Lic_Type;
+            }
+            set
+            {
+                this._Lic_Type = value;
+            }
+        }
+        private string _Spec_Vers;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="SPEC_VERS", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Offset=12, Offset2=24)]
+        [System.Xml.Serialization.XmlElementAttribute("SPEC_VERS", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Spec_Vers
+        {
+            get
+            {
+                return this._Spec_Vers;
+            }
+            set
+            {
+                this._Spec_Vers = value;
+            }
+        }
+        private decimal _Country_Surcharge;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="COUNTRY_SURCHARGE", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_BCD, Length=2, Length2=2, Decimals=0, Offset=14, Offset2=28)]
+        [System.Xml.Serialization.XmlElementAttribute("COUNTRY_SURCHARGE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal Country_Surcharge
+        {
+            get
+            {
+                return this._Country_Surcharge;
+            }
+            set
+            {
+                this._Country_Surcharge = value;
+            }
+        }
+        private string _Substitute_From;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="SUBSTITUTE_FROM", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_DATE, Length=8, Length2=16, Offset=16, Offset2=30)]
+        [System.Xml.Serialization.XmlElementAttribute("SUBSTITUTE_FROM", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Substitute_From
+        {
+            get
+            {
+                return this._Substitute_From;
+            }
+            set
+            {
+                this._Substitute_From = value;
+            }
+        }
+        private string _Substitute_Until;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="SUBSTITUTE_UNTIL", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_DATE, Length=8, Length2=16, Offset=24, Offset2=46)]
+        [System.Xml.Serialization.XmlElementAttribute("SUBSTITUTE_UNTIL", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Substitute_Until
+        {
+            get
+            {
+                return this._Substitute_Until;
+            }
+            set
+            {
+                this._Substitute_Until = value;
+            }
+        }
+        private string _Sysid;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="SYSID", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=8, Length2=16, Offset=32, Offset2=62)]
+        [System.Xml.Serialization.XmlElementAttribute("SYSID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Sysid
+        {
+            get
+            {
+                return this._Sysid;
+            }
+            set
+            {
+                this._Sysid = value;
+            }
+        }
+        private string _Client;
+
+        [SAP.Connector.RfcFieldAttribute(AbapName="CLIENT", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=3, Length2=6, Offset=40, Offset2=78)]
+        [System.Xml.Serialization.XmlElementAttribute("CLIENT", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Client
+        {
+            get
+            {
+                return this._Client;
+            }
+            set
+            {
+                this._Client = value;
+            }
+        }
+    }
+
+    [Serializable()]
+    public class BAPIUCLASSSYSTable : SAP.Connector.SAPTable
+    {
+        public override System.Type GetElementType()
+        {
+            return typeof(BAPIUCLASSSYS);
+        }
+
+        public override object CreateNewRow()
+        {
+            return new BAPIUCLASSSYS();
+        }
+        public BAPIUCLASSSYS this[int index]
+        {
+            get
+            {
+                return ((BAPIUCLASSSYS)(List[index]));
+            }
+            set
+            {
+                List[index] = value;
+            }
+        }
+        public int Add(BAPIUCLASSSYS value)
+        {
+            return List.Add(value);
+        }
+        public void Insert(int index, BAPIUCLASSSYS value)
+        {
+            List.Insert(index, value);
+        }
+        public int IndexOf(BAPIUCLASSSYS value) 
+        {
+            return List.IndexOf(value);
+        }
+        public bool Contains(BAPIUCLASSSYS value) 
+        {
+            return List.Contains(value);
+        }
+        public void Remove(BAPIUCLASSSYS value) 
+        {
+            List.Remove(value);
+        }
+        public void CopyTo(BAPIUCLASSSYS[] array, int index)
+        {
+            List.CopyTo(array, index);
+        }
+    }
+
+    [Serializable()]
+    [SAP.Connector.RfcStructureAttribute(AbapName="BAPIUSCOMP", Length=42, Length2=84)]
+    public class BAPIUSCOMP : SAP.Connector.SAPStructure
+    {
+        private string _Company;
+        public BAPIUSCOMP()
+        {
+        }
+        [SAP.Connector.RfcFieldAttribute(AbapName="COMPANY", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_CHAR, Length=42, Length2=84, Offset=0, Offset2=0)]
+        [System.Xml.Serialization.XmlElementAttribute("COMPANY", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Company
+        {
+            get
+            {
+                return this._Company;
+            }
+            set
+            {
+                this._Company = value;
+            }
+        }
+    }
 }

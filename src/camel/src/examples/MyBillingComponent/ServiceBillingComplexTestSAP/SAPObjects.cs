@@ -576,4 +576,49 @@ namespace SAPConnectorCommon {
             }
         }
     }
+    
+    [System.SerializableAttribute()]
+    public class TAB512Table : SAP.Connector.SAPTable {
+
+        public override System.Type GetElementType() {
+            return typeof(TAB512);
+        }
+
+        public override object CreateNewRow() {
+            return (TAB512)(new TAB512());
+        }
+
+        public TAB512 this[int index] {
+            get {
+                return ((TAB512)(List[index]));
+            }
+            set {
+                this.List[index] = value;
+            }
+        }
+
+        public int Add(TAB512 value) {
+            return List.Add(value);
+        }
+
+        public void Insert(int index, TAB512 value) {
+            List.Insert(index, value);
+        }
+
+        public int IndexOf(TAB512 value) {
+            return List.IndexOf(value);
+        }
+
+        public bool Contains(TAB512 value) {
+            return List.Contains(value);
+        }
+
+        public void Remove(TAB512 value) {
+            List.Remove(value);
+        }
+
+        public void CopyTo(TAB512[] array, int index) {
+            this.List.CopyTo(array, index);
+        }
+    }
 }
