@@ -154,6 +154,18 @@ public class JobTests
     }
 
     [Fact]
+    public void F4RequestReturnsTheValuesPickedForTheField()
+    {
+        var iface = new SAPConnectorCommon.DDSHIFACETable();
+        var picked = new SAPConnectorCommon.DDSHRETVALTable();
+
+        new SAPConnectorCommon.F4Request(TestSapSystem.Url).RHF4_RFC_FIELD_VALUE_REQUEST(null, null, null, null, null, " ", null, null, null,
+            "BUKRS", ref iface, " ", " ", ref picked, null, null, 0, " ", "T001", null);
+
+        Assert.Equal(new[] { "1000", "2000" }, new[] { picked[0].FIELDVAL, picked[1].FIELDVAL });
+    }
+
+    [Fact]
     public void UwlGetWorklistReturnsTheWorkItems()
     {
         SAPConnectionCommon.UWLITEMLIST deadlines, worklist;
