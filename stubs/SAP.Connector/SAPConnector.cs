@@ -19,13 +19,8 @@ namespace SAP.Connector
         RFCTYPE_INT,
         RFCTYPE_STRUCTURE,
         RFCTYPE_XMLDATA,
-        INT1,
-        INT2,
-        CHAR = RFCTYPE_CHAR,
-        BYTE = RFCTYPE_BYTE,
-        ITAB = RFCTYPE_ITAB,
-        NUM = RFCTYPE_NUM,
-        STRUCTURE = RFCTYPE_STRUCTURE,
+        RFCTYPE_INT1,
+        RFCTYPE_INT2,
     }
 
     public enum RFCINOUT
@@ -33,10 +28,6 @@ namespace SAP.Connector
         IN,
         OUT,
         INOUT,
-        IMPORT = IN,
-        EXPORT = OUT,
-        BOTH = INOUT,
-        RFCINOUT_OUTPUT = OUT,
     }
 
     [AttributeUsage(AttributeTargets.Class)]
