@@ -135,7 +135,7 @@ namespace SAPConnectorCommon {
         }
 
         public override object CreateNewRow() {
-            return (DDSHIFACE)(new DDSHIFACE());
+            return new DDSHIFACE();
         }
 
         public DDSHIFACE this[int index] {
@@ -249,7 +249,7 @@ namespace SAPConnectorCommon {
         }
 
         public override object CreateNewRow() {
-            return (DDSHRETVAL)(new DDSHRETVAL());
+            return new DDSHRETVAL();
         }
 
         public DDSHRETVAL this[int index] {
@@ -305,34 +305,29 @@ namespace SAPConnectorCommon {
         [RfcMethodAttribute(AbapName="RHF4_RFC_FIELD_VALUE_REQUEST")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.sap.com/RHF4_RFC_FIELD_VALUE_REQUEST", RequestElementName="RHF4_RFC_FIELD_VALUE_REQUEST", RequestNamespace="urn:sap-com:document:sap:rfc:functions", ResponseElementName="RHF4_RFC_FIELD_VALUE_REQUEST.Response", ResponseNamespace="urn:sap-com:document:sap:rfc:functions")]
         public void RHF4_RFC_FIELD_VALUE_REQUEST([RfcParameterAttribute(AbapName="CALLBACK_FORM", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=30, Length2=60, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string CALLBACK_FORM, [RfcParameterAttribute(AbapName="CALLBACK_PROGRAM", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=40, Length2=80, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string CALLBACK_PROGRAM, [RfcParameterAttribute(AbapName="CBK_OTYPE", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string CBK_OTYPE, [RfcParameterAttribute(AbapName="CBK_PLVAR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=2, Length2=4, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string CBK_PLVAR, [RfcParameterAttribute(AbapName="CBK_TITLE", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=70, Length2=140, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string CBK_TITLE, [RfcParameterAttribute(AbapName="DISPLAY", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string DISPLAY, [RfcParameterAttribute(AbapName="DYNPNR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=4, Length2=8, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string DYNPNR, [RfcParameterAttribute(AbapName="DYNPPROG", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=40, Length2=80, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string DYNPPROG, [RfcParameterAttribute(AbapName="DYNPROFIELD", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=132, Length2=264, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string DYNPROFIELD, [RfcParameterAttribute(AbapName="FIELDNAME", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=30, Length2=60, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string FIELDNAME, [RfcParameterAttribute(AbapName="INTERFACE", RfcType=RFCTYPE.RFCTYPE_ITAB, Optional=false, Direction=RFCINOUT.INOUT)] [XmlArray("INTERFACE", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [XmlArrayItem("item", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref DDSHIFACETable INTERFACE, [RfcParameterAttribute(AbapName="MULTIPLE_CHOICE", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MULTIPLE_CHOICE, [RfcParameterAttribute(AbapName="RETURN_ALL_FIELDS", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string RETURN_ALL_FIELDS, [RfcParameterAttribute(AbapName="RETURN_TAB", RfcType=RFCTYPE.RFCTYPE_ITAB, Optional=false, Direction=RFCINOUT.INOUT)] [XmlArray("RETURN_TAB", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [XmlArrayItem("item", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref DDSHRETVALTable RETURN_TAB, [RfcParameterAttribute(AbapName="SEARCHHELP", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=30, Length2=60, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string SEARCHHELP, [RfcParameterAttribute(AbapName="SHLPPARAM", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=30, Length2=60, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string SHLPPARAM, [RfcParameterAttribute(AbapName="STEPL", RfcType=RFCTYPE.RFCTYPE_INT, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int STEPL, [RfcParameterAttribute(AbapName="SUPPRESS_RECORDLIST", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string SUPPRESS_RECORDLIST, [RfcParameterAttribute(AbapName="TABNAME", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=30, Length2=60, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string TABNAME, [RfcParameterAttribute(AbapName="VALUE", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=255, Length2=510, Optional=false, Direction=RFCINOUT.IN)] [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string VALUE) {
-            try {
-                object[] results = base.SAPInvoke("RHF4_RFC_FIELD_VALUE_REQUEST", new object[] {
-                            CALLBACK_FORM,
-                            CALLBACK_PROGRAM,
-                            CBK_OTYPE,
-                            CBK_PLVAR,
-                            CBK_TITLE,
-                            DISPLAY,
-                            DYNPNR,
-                            DYNPPROG,
-                            DYNPROFIELD,
-                            FIELDNAME,
-                            INTERFACE,
-                            MULTIPLE_CHOICE,
-                            RETURN_ALL_FIELDS,
-                            RETURN_TAB,
-                            SEARCHHELP,
-                            SHLPPARAM,
-                            STEPL,
-                            SUPPRESS_RECORDLIST,
-                            TABNAME,
-                            VALUE});
-                INTERFACE = ((DDSHIFACETable)(results[0]));
-                RETURN_TAB = ((DDSHRETVALTable)(results[1]));
-            }
-            catch (System.Exception) {
-                throw;
-            }
+            object[] results = base.SAPInvoke("RHF4_RFC_FIELD_VALUE_REQUEST", new object[] {
+                        CALLBACK_FORM,
+                        CALLBACK_PROGRAM,
+                        CBK_OTYPE,
+                        CBK_PLVAR,
+                        CBK_TITLE,
+                        DISPLAY,
+                        DYNPNR,
+                        DYNPPROG,
+                        DYNPROFIELD,
+                        FIELDNAME,
+                        INTERFACE,
+                        MULTIPLE_CHOICE,
+                        RETURN_ALL_FIELDS,
+                        RETURN_TAB,
+                        SEARCHHELP,
+                        SHLPPARAM,
+                        STEPL,
+                        SUPPRESS_RECORDLIST,
+                        TABNAME,
+                        VALUE});
+            INTERFACE = ((DDSHIFACETable)(results[0]));
+            RETURN_TAB = ((DDSHRETVALTable)(results[1]));
         }
     }
     
@@ -367,8 +362,7 @@ namespace SAPConnectorCommon {
         [RfcMethodAttribute(AbapName="RFC_READ_TABLE")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/RFC_READ_TABLE", RequestNamespace="urn:sap-com:document:sap:rfc:functions", RequestElementName="RFC_READ_TABLE", ResponseNamespace="urn:sap-com:document:sap:rfc:functions", ResponseElementName="RFC_READ_TABLE.Response")]
         public virtual void Rfc_Read_Table([RfcParameterAttribute(AbapName="DELIMITER", RfcType=RFCTYPE.RFCTYPE_CHAR, Optional=true, Direction=RFCINOUT.IN, Length=1, Length2=2), XmlElement("DELIMITER", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Delimiter, [RfcParameterAttribute(AbapName="NO_DATA", RfcType=RFCTYPE.RFCTYPE_CHAR, Optional=true, Direction=RFCINOUT.IN, Length=1, Length2=2), XmlElement("NO_DATA", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string No_Data, [RfcParameterAttribute(AbapName="QUERY_TABLE", RfcType=RFCTYPE.RFCTYPE_CHAR, Optional=false, Direction=RFCINOUT.IN, Length=30, Length2=60), XmlElement("QUERY_TABLE", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Query_Table, [RfcParameterAttribute(AbapName="ROWCOUNT", RfcType=RFCTYPE.RFCTYPE_INT, Optional=true, Direction=RFCINOUT.IN, Length=4, Length2=4), XmlElement("ROWCOUNT", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int Rowcount, [RfcParameterAttribute(AbapName="ROWSKIPS", RfcType=RFCTYPE.RFCTYPE_INT, Optional=true, Direction=RFCINOUT.IN, Length=4, Length2=4), XmlElement("ROWSKIPS", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int Rowskips, [RfcParameterAttribute(AbapName="DATA", RfcType=RFCTYPE.RFCTYPE_ITAB, Optional=false, Direction=RFCINOUT.INOUT), XmlArray("DATA", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified), XmlArrayItem("item", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref TAB512Table Data, [RfcParameterAttribute(AbapName="FIELDS", RfcType=RFCTYPE.RFCTYPE_ITAB, Optional=false, Direction=RFCINOUT.INOUT), XmlArray("FIELDS", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified), XmlArrayItem("item", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref RFC_DB_FLDTable Fields, [RfcParameterAttribute(AbapName="OPTIONS", RfcType=RFCTYPE.RFCTYPE_ITAB, Optional=false, Direction=RFCINOUT.INOUT), XmlArray("OPTIONS", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified), XmlArrayItem("item", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ref RFC_DB_OPTTable Options) {
-            object[] results = null;
-            results = this.SAPInvoke("Rfc_Read_Table", new object[] {
+            object[] results = this.SAPInvoke("Rfc_Read_Table", new object[] {
                         Delimiter,
                         No_Data,
                         Query_Table,
@@ -461,7 +455,7 @@ namespace SAPConnectorCommon {
         }
 
         public override object CreateNewRow() {
-            return (RFC_DB_FLD)(new RFC_DB_FLD());
+            return new RFC_DB_FLD();
         }
 
         public RFC_DB_FLD this[int index] {
@@ -524,7 +518,7 @@ namespace SAPConnectorCommon {
         }
 
         public override object CreateNewRow() {
-            return (RFC_DB_OPT)(new RFC_DB_OPT());
+            return new RFC_DB_OPT();
         }
 
         public RFC_DB_OPT this[int index] {
@@ -587,7 +581,7 @@ namespace SAPConnectorCommon {
         }
 
         public override object CreateNewRow() {
-            return (TAB512)(new TAB512());
+            return new TAB512();
         }
 
         public TAB512 this[int index] {

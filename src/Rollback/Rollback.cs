@@ -211,8 +211,7 @@ namespace Rollback {
         [RfcMethodAttribute(AbapName="BAPI_TRANSACTION_ROLLBACK")]
         [SoapDocumentMethod("http://tempuri.org/BAPI_TRANSACTION_ROLLBACK", RequestNamespace="urn:sap-com:document:sap:rfc:functions", RequestElementName="BAPI_TRANSACTION_ROLLBACK", ResponseNamespace="urn:sap-com:document:sap:rfc:functions", ResponseElementName="BAPI_TRANSACTION_ROLLBACK.Response")]
         public virtual void Bapi_Transaction_Rollback([RfcParameterAttribute(AbapName="RETURN", RfcType=RFCTYPE.RFCTYPE_STRUCTURE, Optional=true, Direction=RFCINOUT.OUT)] [XmlElement("RETURN", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] out BAPIRET2 Return) {
-            object[] results = null;
-            results = base.SAPInvoke("Bapi_Transaction_Rollback", new object[0]);
+            object[] results = base.SAPInvoke("Bapi_Transaction_Rollback", new object[0]);
             Return = ((BAPIRET2)(results[0]));
         }
     }

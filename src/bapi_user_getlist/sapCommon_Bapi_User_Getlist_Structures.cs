@@ -68,7 +68,7 @@ namespace bapi_user_getlist {
         }
 
         public override object CreateNewRow() {
-            return (BAPIUSNAME)(new BAPIUSNAME());
+            return new BAPIUSNAME();
         }
 
         public BAPIUSNAME this[int index] {
@@ -209,7 +209,7 @@ namespace bapi_user_getlist {
         }
 
         public override object CreateNewRow() {
-            return (BAPIUSSEXP)(new BAPIUSSEXP());
+            return new BAPIUSSEXP();
         }
 
         public BAPIUSSEXP this[int index] {
@@ -337,7 +337,7 @@ namespace bapi_user_getlist {
         }
 
         public override object CreateNewRow() {
-            return (BAPIUSSRGE)(new BAPIUSSRGE());
+            return new BAPIUSSRGE();
         }
 
         public BAPIUSSRGE this[int index] {
