@@ -36,12 +36,12 @@ namespace SAPConnectionCommon
                                             [global::System.Xml.Serialization.XmlArrayAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable = false, ElementName = "WORKLIST")][global::System.Xml.Serialization.XmlArrayItemAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable = false, ElementName = "item")][global::SAP.Connector.RfcParameterAttribute(AbapName = "WORKLIST", RfcType = global::SAP.Connector.RFCTYPE.RFCTYPE_XMLDATA, Direction = global::SAP.Connector.RFCINOUT.OUT, Optional = true)]out UWLITEMLIST Worklist, 
                                             [global::System.Xml.Serialization.XmlArrayAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable = false, ElementName = "MESSAGE_LINES")][global::System.Xml.Serialization.XmlArrayItemAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable = false, ElementName = "item")][global::SAP.Connector.RfcParameterAttribute(AbapName = "MESSAGE_LINES", RfcType = global::SAP.Connector.RFCTYPE.RFCTYPE_ITAB, Direction = global::SAP.Connector.RFCINOUT.INOUT, Optional = true)]ref SWR_MESSAGTable Message_Lines, 
                                             [global::System.Xml.Serialization.XmlArrayAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable = false, ElementName = "MESSAGE_STRUCT")][global::System.Xml.Serialization.XmlArrayItemAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable = false, ElementName = "item")][global::SAP.Connector.RfcParameterAttribute(AbapName = "MESSAGE_STRUCT", RfcType = global::SAP.Connector.RFCTYPE.RFCTYPE_ITAB, Direction = global::SAP.Connector.RFCINOUT.INOUT, Optional = true)]ref SWR_MSTRUCTable Message_Struct) {
-			var abapReturn = base.SAPInvoke("Swn_Uwl_Get_Worklist", new object[] { Im_Item_Type_Filter, Im_Status_Filter, Im_Task_Filter, Language, Translate_Wi_Text, User, Message_Lines, Message_Struct });
-			Deadline_Items = ((UWLITEMLIST)abapReturn[0]);
-			Return_Code = ((int)abapReturn[1]);
-			Worklist = ((UWLITEMLIST)abapReturn[2]);
-			Message_Lines = ((SWR_MESSAGTable)abapReturn[3]);
-			Message_Struct = ((SWR_MSTRUCTable)abapReturn[4]);
+			object[] results = base.SAPInvoke("Swn_Uwl_Get_Worklist", new object[] { Im_Item_Type_Filter, Im_Status_Filter, Im_Task_Filter, Language, Translate_Wi_Text, User, Message_Lines, Message_Struct });
+			Deadline_Items = ((UWLITEMLIST)results[0]);
+			Return_Code = ((int)results[1]);
+			Worklist = ((UWLITEMLIST)results[2]);
+			Message_Lines = ((SWR_MESSAGTable)results[3]);
+			Message_Struct = ((SWR_MSTRUCTable)results[4]);
 		}
     }
 }
